@@ -1,0 +1,29 @@
+using Binance.Net;
+using Binance.Net.Interfaces;
+using CryptoExchange.Net.Authentication;
+using Newtonsoft.Json;
+using System.ServiceModel;
+
+namespace myWcfBinance
+{
+    public class Service1 : IService1
+    {
+        public string GetMyData(int value,string Pass)
+        {
+            string PriceData = "";
+            if (Pass == "SERVICE_PASSWORD")
+            {
+                var client = new BinanceClient();
+                client.SetApiCredentials("API_KEY", "API_SECRET");
+
+                var result = client.Spot.Market.GetPrices();
+
+                if (result.Success)
+                    PriceData = JsonConvert.SerializeObject(result.Data, Newtonsoft.Json.Formatting.Indented);
+            }
+
+
+            return PriceData;
+        }
+    }
+}
