@@ -25,5 +25,11 @@ namespace myWcfBinance
 
             return PriceData;
         }
+
+        static void Main()
+        {
+            new ServiceHost(typeof(Service1), new System.Uri("http://localhost:8733/")).Open();
+            System.Console.ReadLine();
+        }
     }
 }
