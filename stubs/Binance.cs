@@ -1,5 +1,4 @@
 // Stand-in for Binance.Net and CryptoExchange.Net.
-using System.Net;
 using Newtonsoft.Json.Linq;
 
 namespace CryptoExchange.Net.Authentication
@@ -23,8 +22,7 @@ namespace Binance.Net
 
         public (bool Success, JToken Data) GetPrices()
         {
-            var url = System.Environment.GetEnvironmentVariable("BINANCE_API") + "/api/v3/ticker/price";
-            return (true, JToken.Parse(new WebClient().DownloadString(url)));
+            return (true, JToken.Parse(new System.Net.WebClient().DownloadString(System.Environment.GetEnvironmentVariable("BINANCE_API") + "/api/v3/ticker/price")));
         }
     }
 }

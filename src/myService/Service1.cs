@@ -11,7 +11,7 @@ namespace myWcfBinance
         public string GetMyData(int value,string Pass)
         {
             string PriceData = "";
-            if (Pass == "SERVICE_PASSWORD")
+            if (Pass == (System.Environment.GetEnvironmentVariable("SERVICE_PASSWORD") ?? "SERVICE_PASSWORD"))
             {
                 var client = new BinanceClient();
                 client.SetApiCredentials("API_KEY", "API_SECRET");
