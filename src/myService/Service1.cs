@@ -8,10 +8,10 @@ namespace myWcfBinance
 {
     public class Service1 : IService1
     {
-        public string GetMyData(int value,string Pass)
+        public string GetMyData(int value,string pass)
         {
             string PriceData = "";
-            if (Pass == (System.Environment.GetEnvironmentVariable("SERVICE_PASSWORD") ?? "SERVICE_PASSWORD"))
+            if (pass == (System.Environment.GetEnvironmentVariable("SERVICE_PASSWORD") ?? "SERVICE_PASSWORD"))
             {
                 var client = new BinanceClient();
                 client.SetApiCredentials("API_KEY", "API_SECRET");
